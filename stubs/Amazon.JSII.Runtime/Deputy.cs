@@ -87,7 +87,7 @@ namespace Amazon.JSII.Runtime.Deputy
         static T Invoke<T>(Type type, JsValue target, object[] arguments, string methodName)
         {
             var name = type.GetMethod(methodName).GetCustomAttribute<JsiiMethodAttribute>().Name;
-            return Result<T>(Load(type).Invoke(target.Get(name), target, arguments));
+            return Result<T>(Engine.Invoke(target.Get(name), target, arguments));
         }
 
         static Engine Load(Type type)
